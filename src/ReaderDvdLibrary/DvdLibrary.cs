@@ -57,9 +57,9 @@ namespace ReaderDvdLibrary
                 if (!string.IsNullOrEmpty(configurationAddIn.InfoCacheFolder))
                 {
                     Disc disc = null;
-                    var csIndexPath = Path.Combine(mediaLocation, "mvee.dvdid.xml");
-                    if (File.Exists(csIndexPath)) {
-                        using (StreamReader streamReader = new StreamReader(csIndexPath))
+                    var xmlPath = Path.Combine(mediaLocation, "mvee.dvdid.xml");
+                    if (File.Exists(xmlPath)) {
+                        using (StreamReader streamReader = new StreamReader(xmlPath))
                         {
                             var xmlSerializer = new XmlSerializer(typeof (Disc));
                             disc = xmlSerializer.Deserialize(streamReader) as Disc;
@@ -70,11 +70,11 @@ namespace ReaderDvdLibrary
                     {
                         // The disc ID names the cache file: ID 1234 with cache folder C:\Cache
                         // gives C:\Cache\1234.xml.
-                        csIndexPath = Path.Combine(configurationAddIn.InfoCacheFolder, disc.ID + ".xml");
-                        if(File.Exists(csIndexPath))
+                        xmlPath = Path.Combine(configurationAddIn.InfoCacheFolder, disc.ID + ".xml");
+                        if(File.Exists(xmlPath))
                         {
                             METADATA metaData = null;
-                            using (StreamReader streamReader = new StreamReader(csIndexPath))
+                            using (StreamReader streamReader = new StreamReader(xmlPath))
                             {
                                 var xmlSerializer = new XmlSerializer(typeof(METADATA));
                                 metaData = xmlSerializer.Deserialize(streamReader) as METADATA;
