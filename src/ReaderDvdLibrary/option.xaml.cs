@@ -59,8 +59,7 @@ namespace ReaderDvdLibrary
         private void buttonBrowse_Click(object sender, RoutedEventArgs e)
         {
             var folderBrowserDialog = new FolderBrowserDialog();
-            var folderBrowserDialogResult = folderBrowserDialog.ShowDialog();
-            if(folderBrowserDialogResult == System.Windows.Forms.DialogResult.OK)
+            if(folderBrowserDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 this.InfoCacheFolder.Text = folderBrowserDialog.SelectedPath;
             }
